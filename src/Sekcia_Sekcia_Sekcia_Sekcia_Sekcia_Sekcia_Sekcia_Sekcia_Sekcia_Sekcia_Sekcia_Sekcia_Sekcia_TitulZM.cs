@@ -1,0 +1,21 @@
+namespace eGO.ValidationTypes.FormVersion.v151
+{
+    using eGO.Common.Validation.ValidationTypeClasses;
+
+    /// <summary>
+    /// Title after the name. As with TitulPM, the two strings are set independently.
+    /// </summary>
+    public class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulZM : ValidationSectionBase
+    {
+        public string TitulZM
+        {
+            get { return _TitulZM; }
+            set { _TitulZM = value; }
+        }
+        public string TitulZMItemName
+        {
+            get { return _TitulZMItemName; }
+            set { _TitulZMItemName = value; }
+        }
+    }
+}
