@@ -10,6 +10,20 @@ namespace eGO.ValidationTypes.FormVersion.v151
     /// </summary>
     public class AdresaTrvBydl : ValidationSectionBase
     {
+        private string _Ulica;
+        private string _PSC;
+        private string _Stat;
+        private string _StatItemName;
+        private string _Okres;
+        private string _OkresNonCodeList;
+        private string _OkresItemName;
+        private string _Obec;
+        private List<SekciaCisloFO> _SekciaCisloFO;
+        private string _ObecNonCodeList;
+        private string _ObecItemName;
+        private string _kraj;
+        private string _krajNonCodeList;
+        private string _krajItemName;
         public string Ulica
         {
             get { return _Ulica; }

@@ -9,6 +9,11 @@ namespace eGO.ValidationTypes.FormVersion.v151
     /// </summary>
     public class InstruktorskyPreukaz : ValidationSectionBase
     {
+        private string _MiestoVydania;
+        private List<secPom1> _secPom1;
+        private string _MiestoVydaniaNonCodeList;
+        private string _MiestoVydaniaItemName;
+        private List<secPom2> _secPom2;
         public string MiestoVydania
         {
             get { return _MiestoVydania; }

@@ -9,6 +9,8 @@ namespace eGO.ValidationTypes.FormVersion.v151
     /// </summary>
     public class PREDLZENIE_INSTRUKTORSKEHO_PREUKAZU : ValidationSectionBase
     {
+        private List<PrvaSekcia> _PrvaSekcia;
+        private List<formatSekcia> _formatSekcia;
         public List<PrvaSekcia> PrvaSekcia
         {
             get { return _PrvaSekcia; }

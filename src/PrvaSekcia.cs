@@ -8,6 +8,7 @@ namespace eGO.ValidationTypes.FormVersion.v151
     /// </summary>
     public class PrvaSekcia : ValidationSectionBase
     {
+        private string _ZiadostOPredlzeniePlatnostiInstruktorskehoPreukazu;
         public string ZiadostOPredlzeniePlatnostiInstruktorskehoPreukazu
         {
             get { return _ZiadostOPredlzeniePlatnostiInstruktorskehoPreukazu; }

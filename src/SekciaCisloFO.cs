@@ -8,6 +8,10 @@ namespace eGO.ValidationTypes.FormVersion.v151
     /// </summary>
     public class SekciaCisloFO : ValidationSectionBase
     {
+        private string _SupCisloFO;
+        private string _lbl_lomka1;
+        private string _OrientCisloFO;
+        private string _lbl_CisloFO;
         public string SupCisloFO
         {
             get { return _SupCisloFO; }

@@ -7,6 +7,8 @@ namespace eGO.ValidationTypes.FormVersion.v151
     /// </summary>
     public class SekciaEmailWeb : ValidationSectionBase
     {
+        private string _Email;
+        private string _Web;
         public string Email
         {
             get { return _Email; }

@@ -7,6 +7,7 @@ namespace eGO.ValidationTypes.FormVersion.v151
     /// </summary>
     public class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_MenoFO : ValidationSectionBase
     {
+        private string _Meno;
         public string Meno
         {
             get { return _Meno; }

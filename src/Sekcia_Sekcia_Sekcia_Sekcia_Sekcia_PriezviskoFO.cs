@@ -7,6 +7,7 @@ namespace eGO.ValidationTypes.FormVersion.v151
     /// </summary>
     public class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_PriezviskoFO : ValidationSectionBase
     {
+        private string _Priezvisko;
         public string Priezvisko
         {
             get { return _Priezvisko; }

@@ -8,6 +8,8 @@ namespace eGO.ValidationTypes.FormVersion.v151
     /// </summary>
     public class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulPM : ValidationSectionBase
     {
+        private string _TitulPM;
+        private string _TitulPMItemName;
         public string TitulPM
         {
             get { return _TitulPM; }

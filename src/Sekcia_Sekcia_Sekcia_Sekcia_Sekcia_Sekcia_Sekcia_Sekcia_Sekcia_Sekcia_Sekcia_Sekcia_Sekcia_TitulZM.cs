@@ -7,6 +7,8 @@ namespace eGO.ValidationTypes.FormVersion.v151
     /// </summary>
     public class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulZM : ValidationSectionBase
     {
+        private string _TitulZM;
+        private string _TitulZMItemName;
         public string TitulZM
         {
             get { return _TitulZM; }

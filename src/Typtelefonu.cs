@@ -7,6 +7,9 @@ namespace eGO.ValidationTypes.FormVersion.v151
     /// </summary>
     public class Typtelefonu : ValidationSectionBase
     {
+        private string _TypTel;
+        private string _TypTelItemName;
+        private string _Cislo;
         public string TypTel
         {
             get { return _TypTel; }

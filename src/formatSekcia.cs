@@ -9,6 +9,12 @@ namespace eGO.ValidationTypes.FormVersion.v151
     /// </summary>
     public class formatSekcia : ValidationSectionBase
     {
+        private List<AdresaTrvBydl> _AdresaTrvBydl;
+        private List<sekciaKI> _sekciaKI;
+        private List<InstruktorskyPreukaz> _InstruktorskyPreukaz;
+        private string _SuhlasSoSpravoanimOU;
+        private List<SekciaMenoPriezvisko> _SekciaMenoPriezvisko;
+        private string _SuhlasSoSpravoanimOUItemName;
         public List<AdresaTrvBydl> AdresaTrvBydl
         {
             get { return _AdresaTrvBydl; }

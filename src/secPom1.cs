@@ -7,6 +7,8 @@ namespace eGO.ValidationTypes.FormVersion.v151
     /// </summary>
     public class secPom1 : ValidationSectionBase
     {
+        private string _lbl_cisloIP;
+        private string _CisloInstruktorskehoPreukazu;
         public string lbl_cisloIP
         {
             get { return _lbl_cisloIP; }

@@ -7,6 +7,8 @@ namespace eGO.ValidationTypes.FormVersion.v151
     /// </summary>
     public class secPom2 : ValidationSectionBase
     {
+        private string _lbl_datumIP;
+        private string _DatumVydaniaInstruktorskehoPreukazu;
         public string lbl_datumIP
         {
             get { return _lbl_datumIP; }

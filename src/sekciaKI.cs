@@ -9,6 +9,8 @@ namespace eGO.ValidationTypes.FormVersion.v151
     /// </summary>
     public class sekciaKI : ValidationSectionBase
     {
+        private List<Typtelefonu> _Typtelefonu;
+        private List<SekciaEmailWeb> _SekciaEmailWeb;
         /// <summary>
         /// The property shares its element type's name, so inside this class the bare name refers
         /// to the property.
